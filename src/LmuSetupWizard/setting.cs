@@ -1,0 +1,7 @@
+namespace LmuSetupWizard
+{
+    public class setting
+    {
+        public setting(){}
+    }
+}
