@@ -1340,7 +1340,7 @@ namespace LmuSetupWizard
 		private string[] ReadFileSync(string filepath, bool takeAll)
 		{
 			string contents = File.ReadAllText(filepath);
-			string[] lines = contents.Split("\r\n");
+			string[] lines = contents.Split(new[] { "\r\n" }, StringSplitOptions.None);
 			return lines;
 		}
 
@@ -1488,7 +1488,7 @@ namespace LmuSetupWizard
 				GlobalVariables.treffer2ControlSub.Clear();
 				foreach (string jederEintrag in GlobalVariables.treffer[0])
 				{
-					var eintraegeArray = Conversions.ToString(jederEintrag).Split("\r\n");
+					var eintraegeArray = Conversions.ToString(jederEintrag).Split(new[] { "\r\n" }, StringSplitOptions.None);
 					foreach (string jederEintrag1 in eintraegeArray)
 						lstBoxErgebnisse.Items.Add(jederEintrag1);
 				}
@@ -1572,7 +1572,7 @@ namespace LmuSetupWizard
 			{
 				string contents = File.ReadAllText(filepath);
 				List<string> geaenderteZeilen = new List<string>();
-				string[] lines = contents.Split("\r\n");
+				string[] lines = contents.Split(new[] { "\r\n" }, StringSplitOptions.None);
 				foreach (var eachLine in lines)
 				{
 					var teile = eachLine.Split(GlobalVariables.neuesTrennzeichen);
@@ -1606,7 +1606,7 @@ namespace LmuSetupWizard
 				string contents = File.ReadAllText(filepath);
 				List<string> geaenderteZeilen = new List<string>();
 				var contents2 = contents.Replace(GlobalVariables.altesTrennzeichen, GlobalVariables.neuesTrennzeichen);
-				string[] lines = contents2.Split("\r\n");
+				string[] lines = contents2.Split(new[] { "\r\n" }, StringSplitOptions.None);
 				foreach (var eachLine in lines)
 					geaenderteZeilen.Add(eachLine);
 				var file = new System.IO.StreamWriter(new FileStream(filepath, FileMode.OpenOrCreate), Encoding.UTF8);
@@ -2144,7 +2144,7 @@ namespace LmuSetupWizard
 				string exePath = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
 				string filename = exePath + "\\csvDataFirst.csv";
 				string contents = File.ReadAllText(filename);
-				string[] lines = contents.Split("\r\n");
+				string[] lines = contents.Split(new[] { "\r\n" }, StringSplitOptions.None);
 				GlobalVariables.csvDataMatrix.Clear();
 				foreach (string eachLine in lines)
 				{
@@ -2315,7 +2315,7 @@ namespace LmuSetupWizard
 					{
 						if (eachEachLineOnEachRow.Length < 2)
 							continue;
-						var paretersOFtextbox = eachEachLineOnEachRow[1].Split("|");
+						var paretersOFtextbox = eachEachLineOnEachRow[1].Split(new[] { "|" }, StringSplitOptions.None);
 						buttonWidth = int.Parse(paretersOFtextbox[0]);
 						buttonHigth = int.Parse(paretersOFtextbox[1]);
 						buttonBeginningY = checked(buttonHigth + 10);
