@@ -205,7 +205,7 @@ namespace LmuSetupWizard
 			this.lstBoxErgebnisse.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
 			this.lstBoxErgebnisse.BackColor = SystemColors.ButtonHighlight;
 			this.lstBoxErgebnisse.BorderStyle = BorderStyle.None;
-			this.lstBoxErgebnisse.Font = new Font("Segoe UI", 21.75F, FontStyle.Regular, GraphicsUnit.Millimeter, Convert.ToByte(0));
+			this.lstBoxErgebnisse.Font = new Font("Segoe UI", 21.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
 			this.lstBoxErgebnisse.ForeColor = SystemColors.ControlText;
 			this.lstBoxErgebnisse.FormattingEnabled = true;
 			this.lstBoxErgebnisse.ItemHeight = 40;
@@ -421,7 +421,7 @@ namespace LmuSetupWizard
 			//Button8
 			//
 			this.Button8.BackColor = SystemColors.GrayText;
-			this.Button8.Font = new Font("Segoe UI", 18F, FontStyle.Regular, GraphicsUnit.Millimeter, Convert.ToByte(0));
+			this.Button8.Font = new Font("Segoe UI", 18F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
 			this.Button8.ForeColor = SystemColors.ButtonHighlight;
 			this.Button8.Location = new Point(649, 232);
 			this.Button8.Name = "Button8";
