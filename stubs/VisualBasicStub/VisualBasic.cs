@@ -13,9 +13,9 @@ namespace Microsoft.VisualBasic
 
     public static class Interaction
     {
-        public static void MsgBox(object prompt, MsgBoxStyle buttons)
+        public static void MsgBox(string prompt, MsgBoxStyle buttons)
         {
-            MessageBox.Show(prompt?.ToString());
+            MessageBox.Show(prompt);
         }
     }
 
