@@ -1751,6 +1751,7 @@ namespace LmuSetupWizard
 		private void Button8_Click(object sender, EventArgs e)
 		{
 			Panel2.Visible = false;
+			lstBoxErgebnisse.Visible = true;
 		}
 
 		private Color colorChangeOFFontButts(Color originalColor)

@@ -8,7 +8,7 @@ using LmuSetupWizard;
 using LmuSetupWizard.My;
 using Xunit;
 
-/// <summary>One test a job of shared/jobs.md, through Form1 as the program starts it.</summary>
+/// <summary>One test a job, through Form1 as the program starts it.</summary>
 public class JobTests
 {
     const string Title = "Ixrazo's car setup wizard AC Evo version 13.2 (en,es,fr,it,de) | ";
@@ -143,6 +143,7 @@ public class JobTests
             Assert.StartsWith("Permission is granted to anyone", form.Find<RichTextBox>("RichTextBox5").Text);
             form.Find<Button>("Button8").Press();
             Assert.False(panel.Visible);
+            Assert.True(form.Find<ListBox>("lstBoxErgebnisse").Visible);
         }
     }
 
