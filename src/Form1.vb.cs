@@ -1529,7 +1529,8 @@ namespace LmuSetupWizard
 		/// </summary>
 		public void ersetzen(string original, string ersetzendurch, int spalte)
 		{
-			ReadFileSyncundErsetzen("csvDataLanguages.csv", original, ersetzendurch, spalte);
+			string exePath = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
+			ReadFileSyncundErsetzen(exePath + "\\csvDataLanguages.csv", original, ersetzendurch, spalte);
 		}
 
 		public void languageVarFuellen(string filepath)
@@ -1540,6 +1541,7 @@ namespace LmuSetupWizard
 				string filename = exePath + "\\" + filepath;
 				var csvlines = File.ReadAllLines(filename);
 				GlobalVariables.languageVar.Clear();
+				LanguageSpracheToolStripMenuItem.DropDownItems.Clear();
 				foreach (string eachline in csvlines)
 				{
 					GlobalVariables.languageVar.Add(eachline);
@@ -1584,10 +1586,11 @@ namespace LmuSetupWizard
 					string neu = "";
 					foreach (string eachTeil in teile)
 						neu = neu + eachTeil + Conversions.ToString(GlobalVariables.neuesTrennzeichen);
-					string neuneu = neu.Trim();
+					string neuneu = neu.Remove(neu.Length - 1).Trim();
 					geaenderteZeilen.Add(neuneu);
 				}
 				var file = new System.IO.StreamWriter(new FileStream(filepath, FileMode.Create), Encoding.UTF8);
+				file.NewLine = "\r\n";
 				foreach (string eahLine in geaenderteZeilen)
 					file.WriteLine(eahLine);
 				file.Close();
@@ -2825,7 +2828,7 @@ namespace LmuSetupWizard
 					using (MemoryMappedViewAccessor accessor = mmf.CreateViewAccessor())
 					{
 						RF2SharedMemory.RF2Telemetry data;
-						accessor.Read(2, out data);
+						accessor.Read(0, out data);
 
 						RichTextBox1.Text = Conversions.ToString(data.mEngineRPM);
 					}

@@ -183,20 +183,33 @@ public class JobTests
     }
 
     [Fact]
-    public void Job10_Replace_RewritesTheColumnInTheWorkingFolderAndSwitchesToGerman()
+    public void Job10_Replace_RewritesTheColumnBesideTheExeAndSwitchesToGerman()
     {
-        Ui.InTempFolder(() =>
+        var languages = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "csvDataLanguages.csv");
+        var data = File.ReadAllBytes(languages);
+        try
         {
-            using (var form = Ui.Start())
+            Ui.InTempFolder(() =>
             {
-                form.Find<TextBox>("TextBox1").Text = "Frontflügel";
-                form.Find<TextBox>("TextBox2").Text = "Frontspoiler";
-                form.Find<TextBox>("TextBox3").Text = "2";
-                form.Find<Button>("Button35").Press();
-                Assert.Contains("front wing;front wing;Frontspoiler;", File.ReadAllLines("csvDataLanguages.csv"));
-                Assert.Equal("Untersteuern Eingang", form.Find<Button>("understeer entry").Text);
-            }
-        });
+                using (var form = Ui.Start())
+                {
+                    form.Find<TextBox>("TextBox3").Text = "2";
+                    foreach (var wing in new[] { "Front", "Heck" })
+                    {
+                        form.Find<TextBox>("TextBox1").Text = wing + "flügel";
+                        form.Find<TextBox>("TextBox2").Text = wing + "spoiler";
+                        form.Find<Button>("Button35").Press();
+                    }
+                    var lines = File.ReadAllLines(languages);
+                    Assert.Equal(new[] { "front wing;front wing;Frontspoiler", "rear wing;rear wing;Heckspoiler" }, lines.Skip(1).Take(2));
+                    Assert.Equal("Untersteuern Eingang", form.Find<Button>("understeer entry").Text);
+                }
+            });
+        }
+        finally
+        {
+            File.WriteAllBytes(languages, data);
+        }
     }
 
     [Fact]
@@ -220,8 +233,8 @@ public class JobTests
         using (var view = map.CreateViewAccessor())
         using (var form = Ui.Start())
         {
-            view.Write(2, 55.5);
-            view.Write(10, 7250.0);
+            view.Write(0, 55.5);
+            view.Write(8, 7250.0);
             var box = form.Find<RichTextBox>("RichTextBox1");
             var start = form.Find<Button>("Button2");
             start.Press();

@@ -66,12 +66,11 @@ static class Ui
         Raise(control, "OnClick", EventArgs.Empty);
     }
 
-    /// <summary>Runs the action with a copy of the data in a new working folder.</summary>
+    /// <summary>Runs the action in a new, empty working folder.</summary>
     public static void InTempFolder(Action action)
     {
         var folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         Directory.CreateDirectory(folder);
-        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "csvDataLanguages.csv"), Path.Combine(folder, "csvDataLanguages.csv"));
         var before = Environment.CurrentDirectory;
         Environment.CurrentDirectory = folder;
         try
