@@ -1271,9 +1271,9 @@ namespace LmuSetupWizard
 			Timer2.Stop();
 			languageVarFuellen("csvDataLanguages.csv");
 			csvEinlesenfuerButtons();
-			Width = Conversions.ToInteger(GlobalVariables.sizeOfFrame);
+			Width = GlobalVariables.sizeOfFrame;
 			string lastlanguageIcameBy = LmuSetupWizard.My.MySettingsProperty.Settings.sprache;
-			Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(GlobalVariables.form1Text, " | "), lastlanguageIcameBy));
+			Text = GlobalVariables.form1Text + " | " + lastlanguageIcameBy;
 			if ((lastlanguageIcameBy.Length > 0))
 			{
 				changeLanguage(lastlanguageIcameBy);
@@ -1334,7 +1334,7 @@ namespace LmuSetupWizard
             forecolorsAufGrau();
 			lstBoxErgebnisse.SetBounds(15, checked(GlobalVariables.listBoxBeginY + 10), checked((ClientSize.Width - 15)), checked((ClientSize.Height - (GlobalVariables.listBoxBeginY + 20))));
 			this.RichTextBox5.Text = "Permission is granted to anyone to use this software and redistribute it freely, subject to the following restrictions:\r\n\r\n    The origin of this software must not be misrepresented; you must not claim that you wrote the original software\r\n    This notice must not be removed or altered from the distribution package\r\n\r\nTHE PROGRAM IS DISTRIBUTED \'AS IS\'. NO WARRANTY OF ANY KIND IS EXPRESSED OR IMPLIED.\r\n YOU USE AT YOUR OWN RISK.\r\n IN NO CASE WILL THE AUTHOR OR THE AGENTS OF THE AUTHOR BE LIABLE FOR DATA LOSS, DAMAGES,\r\n LOSS OF PROFITS OR ANY OTHER KIND OF LOSS WHILE USING OR MISUSING THIS SOFTWARE.";
-			RichTextBox1.Text = Conversions.ToString(Operators.ConcatenateObject((GlobalVariables.decreaseMEssageCopy + "\r\n" + GlobalVariables.increaseMEssageCopy + "\r\n\r\n"), GlobalVariables.restMEssageCopy));
+			RichTextBox1.Text = GlobalVariables.decreaseMEssageCopy + "\r\n" + GlobalVariables.increaseMEssageCopy + "\r\n\r\n" + GlobalVariables.restMEssageCopy;
 		}
 
 		private string[] ReadFileSync(string filepath, bool takeAll)
@@ -2169,7 +2169,7 @@ namespace LmuSetupWizard
 		/// </summary>
 		private void buttonsErstellen(bool erstellen)
 		{
-			object totalFrameWidth = RuntimeHelpers.GetObjectValue(GlobalVariables.sizeOfFrame);
+			int totalFrameWidth = GlobalVariables.sizeOfFrame;
 			int yColumnPlaceHolder = -1;
 			int buttonWidth = 201;
 			int buttonHigth = 100;
@@ -2205,7 +2205,7 @@ namespace LmuSetupWizard
 								{
 									buttonCreate(eachEachLineOnEachRow[index1], eachEachLineOnEachRow[index1], yColumnPlaceHolder, columnNextPosition, checked(10 + (yColumnPlaceHolder * (buttonWidth + 10))), 30, buttonWidth, buttonHigth, erstellen);
 									int frameEndValue = checked(10 + (yColumnPlaceHolder * (buttonWidth + 10)) + buttonWidth + 30);
-									if (Operators.ConditionalCompareObjectGreater(frameEndValue, totalFrameWidth, false))
+									if (frameEndValue > totalFrameWidth)
 										totalFrameWidth = frameEndValue;
 								}
 								buttonsWithoutRelevance = 30;
@@ -2225,7 +2225,7 @@ namespace LmuSetupWizard
 									{
 										buttonErhoen = buttonCreate(eachEachLineOnEachRow[index1], eachEachLineOnEachRow[index1], yColumnPlaceHolder, columnNextPosition, (int)Math.Round(10 + (yColumnPlaceHolder * (buttonWidth + 10)) + ((double)((controlID * (buttonWidth / 2d)) + (GlobalVariables.XabstandButtons * controlID)))), checked(buttonsWithoutRelevance + buttonBeginningY), (int)Math.Round((buttonWidth / 2d) - GlobalVariables.XabstandButtons), buttonHigth, erstellen);
 										int frameEndValue = checked((int)Math.Round(10 + (yColumnPlaceHolder * (buttonWidth + 10)) + ((double)((controlID * (buttonWidth / 2d)) + (GlobalVariables.XabstandButtons * controlID))) + (buttonWidth / 2d) - GlobalVariables.XabstandButtons + 30.0));
-										if (Operators.ConditionalCompareObjectGreater(frameEndValue, totalFrameWidth, false))
+										if (frameEndValue > totalFrameWidth)
 											totalFrameWidth = frameEndValue;
 									}
 									if (checked(buttonsWithoutRelevance + buttonBeginningY + buttonHigth) > endOfColumnPlusDistance)
@@ -2272,7 +2272,7 @@ namespace LmuSetupWizard
 									{
 										buttonErhoen = buttonCreate(eachEachLineOnEachRow[index1], eachEachLineOnEachRow[index1], yColumnPlaceHolder, columnNextPosition, (int)Math.Round(10 + (yColumnPlaceHolder * (buttonWidth + 10)) + ((double)((controlID * (buttonWidth / 2d)) + (GlobalVariables.XabstandButtons * controlID)))), checked(buttonsWithoutRelevance + buttonBeginningY), (int)Math.Round((buttonWidth / 2d) - GlobalVariables.XabstandButtons), buttonHigth, erstellen);
 										int frameEndValue = checked((int)Math.Round(10 + (yColumnPlaceHolder * (buttonWidth + 10)) + ((double)((controlID * (buttonWidth / 2d)) + (GlobalVariables.XabstandButtons * controlID))) + (buttonWidth / 2d) - GlobalVariables.XabstandButtons + 30.0));
-										if (Operators.ConditionalCompareObjectGreater(frameEndValue, totalFrameWidth, false))
+										if (frameEndValue > totalFrameWidth)
 											totalFrameWidth = frameEndValue;
 									}
 									if (checked(buttonsWithoutRelevance + buttonBeginningY + buttonHigth) > endOfColumnPlusDistance)
@@ -2326,10 +2326,10 @@ namespace LmuSetupWizard
 					}
 				}
 			}
-			GlobalVariables.anleitungsText = Conversions.ToString(Operators.ConcatenateObject((GlobalVariables.decreaseMEssageCopy + "\r\n" + GlobalVariables.increaseMEssageCopy + "\r\n\r\n"), GlobalVariables.restMEssageCopy));
+			GlobalVariables.anleitungsText = GlobalVariables.decreaseMEssageCopy + "\r\n" + GlobalVariables.increaseMEssageCopy + "\r\n\r\n" + GlobalVariables.restMEssageCopy;
 			RichTextBox1.Text = GlobalVariables.anleitungsText;
 			GlobalVariables.listBoxBeginY = endOfColumnPlusDistance;
-			GlobalVariables.sizeOfFrame = RuntimeHelpers.GetObjectValue(totalFrameWidth);
+			GlobalVariables.sizeOfFrame = totalFrameWidth;
 		}
 
 		private Button buttonCreate(string name, string text, int x, int y, int xPos, int yPos, int width, int height, bool erstellen)
@@ -2529,11 +2529,11 @@ namespace LmuSetupWizard
 						GlobalVariables.decreaseMEssageCopy = teileInEinheiten[spaltenindex];
 					if ((Operators.CompareString(teileInEinheiten[0], GlobalVariables.increaseMEssage, false) == 0))
 						GlobalVariables.increaseMEssageCopy = teileInEinheiten[spaltenindex];
-					if (Operators.ConditionalCompareObjectEqual(teileInEinheiten[0], GlobalVariables.restMEssage, false))
+					if (teileInEinheiten[0] == GlobalVariables.restMEssage)
 						GlobalVariables.restMEssageCopy = teileInEinheiten[spaltenindex];
 				}
 			}
-			RichTextBox1.Text = Conversions.ToString(Operators.ConcatenateObject((GlobalVariables.decreaseMEssageCopy + "\r\n" + GlobalVariables.increaseMEssageCopy + "\r\n\r\n"), GlobalVariables.restMEssageCopy));
+			RichTextBox1.Text = GlobalVariables.decreaseMEssageCopy + "\r\n" + GlobalVariables.increaseMEssageCopy + "\r\n\r\n" + GlobalVariables.restMEssageCopy;
 			RichTextBox1.Visible = false;
 			RichTextBox1.Visible = true;
 			aktiveFaerben();
@@ -2645,11 +2645,11 @@ namespace LmuSetupWizard
 						GlobalVariables.decreaseMEssageCopy = teileInEinheiten[spaltenindex];
 					if ((Operators.CompareString(teileInEinheiten[0], GlobalVariables.increaseMEssage, false) == 0))
 						GlobalVariables.increaseMEssageCopy = teileInEinheiten[spaltenindex];
-					if (Operators.ConditionalCompareObjectEqual(teileInEinheiten[0], GlobalVariables.restMEssage, false))
+					if (teileInEinheiten[0] == GlobalVariables.restMEssage)
 						GlobalVariables.restMEssageCopy = teileInEinheiten[spaltenindex];
 				}
 			}
-			RichTextBox1.Text = Conversions.ToString(Operators.ConcatenateObject((GlobalVariables.decreaseMEssageCopy + "\r\n" + GlobalVariables.increaseMEssageCopy + "\r\n\r\n"), GlobalVariables.restMEssageCopy));
+			RichTextBox1.Text = GlobalVariables.decreaseMEssageCopy + "\r\n" + GlobalVariables.increaseMEssageCopy + "\r\n\r\n" + GlobalVariables.restMEssageCopy;
 			RichTextBox1.Visible = false;
 			RichTextBox1.Visible = true;
 		}
@@ -2707,7 +2707,7 @@ namespace LmuSetupWizard
 			changeLanguage(langButton.Text);
 			changeLanguage2(langButton.Text);
 			LmuSetupWizard.My.MySettingsProperty.Settings.sprache = langButton.Text;
-			Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(GlobalVariables.form1Text, " | "), langButton.Text));
+			Text = GlobalVariables.form1Text + " | " + langButton.Text;
 		}
 
 		public Font CreateFont(string fontName, int fontSize, bool isBold, bool isItalic, bool isStrikeout)

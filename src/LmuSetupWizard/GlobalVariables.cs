@@ -25,8 +25,8 @@ namespace LmuSetupWizard
         public static Color colorOFInterestForeColor;
         public static int aktiveCounter;
         public static int aktiveCounterSchutz;
-        public static object form1Text = "Ixrazo's car setup wizard AC Evo version 13.2 (en,es,fr,it,de)";
-        public static object sizeOfFrame = 1600;
+        public static string form1Text = "Ixrazo's car setup wizard AC Evo version 13.2 (en,es,fr,it,de)";
+        public static int sizeOfFrame = 1600;
         public static string fontName = "Arial MT";
         public static char altesTrennzeichen = ';';
         public static char neuesTrennzeichen = ';';
@@ -43,10 +43,10 @@ namespace LmuSetupWizard
         public static string verringernNuebersetzung = "decrease";
         public static string decreaseMEssage = "decrease = left button in setup menu";
         public static string increaseMEssage = "increase = right button in setup menu";
-        public static object restMEssage = "except for camber !!: that means e.g. decrease camber > right button > camber becomes less negative";
+        public static string restMEssage = "except for camber !!: that means e.g. decrease camber > right button > camber becomes less negative";
         public static string decreaseMEssageCopy = "decrease = left button in setup menu";
         public static string increaseMEssageCopy = "increase = right button in setup menu";
-        public static object restMEssageCopy = "except for camber !!: that means e.g. decrease camber > right button > camber becomes less negative";
+        public static string restMEssageCopy = "except for camber !!: that means e.g. decrease camber > right button > camber becomes less negative";
         public static Color colorButtGreen = Color.LightGreen;
         public static Color colorButtYellow = Color.DarkSeaGreen;
         public static Color colorFontBlue = Color.Blue;
