@@ -1373,7 +1373,7 @@ namespace LmuSetupWizard
 									counterWirkliche += 2;
 							}
 						}
-						double prozentAbcOb = Conversions.ToDouble(checked(((double)(100 * counterWirkliche)) / Conversions.ToDouble(checked(wordsOFInParameter.Count() + wordsOFjederEintrag.Count()))));
+						double prozentAbcOb = (double)(100 * counterWirkliche) / (wordsOFInParameter.Count() + wordsOFjederEintrag.Count());
 						if (prozentAbcOb > 98)
 							match = true;
 					}
@@ -1438,7 +1438,7 @@ namespace LmuSetupWizard
 										counterWirkliche += 2;
 								}
 							}
-							double prozentAbcOb = Conversions.ToDouble(checked(((double)(100 * counterWirkliche)) / Conversions.ToDouble(checked(wordsOFInParameter.Count() + wordsOFjederEintrag.Count()))));
+							double prozentAbcOb = (double)(100 * counterWirkliche) / (wordsOFInParameter.Count() + wordsOFjederEintrag.Count());
 							if (prozentAbcOb > 98)
 								istTrefferWirklich = false;
 						}
@@ -1488,7 +1488,7 @@ namespace LmuSetupWizard
 				GlobalVariables.treffer2ControlSub.Clear();
 				foreach (string jederEintrag in GlobalVariables.treffer[0])
 				{
-					var eintraegeArray = Conversions.ToString(jederEintrag).Split(new[] { "\r\n" }, StringSplitOptions.None);
+					var eintraegeArray = jederEintrag.Split(new[] { "\r\n" }, StringSplitOptions.None);
 					foreach (string jederEintrag1 in eintraegeArray)
 						lstBoxErgebnisse.Items.Add(jederEintrag1);
 				}
@@ -1515,7 +1515,7 @@ namespace LmuSetupWizard
 
 		private void lstBoxErgebnisse_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int index = Conversions.ToInteger(lstBoxErgebnisse.SelectedIndex);
+			int index = lstBoxErgebnisse.SelectedIndex;
 			if ((index < 0))
 				return;
 			string zuSuchen = lstBoxErgebnisse.Items[index].ToString();
@@ -1551,7 +1551,7 @@ namespace LmuSetupWizard
 					var optionen = GlobalVariables.languageVar[0].Split(GlobalVariables.neuesTrennzeichen);
 					if ((optionen.Length > 1))
 					{
-						int counter = Conversions.ToInteger(checked((int)Math.Round(unchecked((double)optionen.Length - 1))));
+						int counter = optionen.Length - 1;
 						for (int index = 1; index <= counter; index++)
 						{
 							var languageMenuPunkt = new ToolStripMenuItem();
@@ -1585,7 +1585,7 @@ namespace LmuSetupWizard
 					}
 					string neu = "";
 					foreach (string eachTeil in teile)
-						neu = neu + eachTeil + Conversions.ToString(GlobalVariables.neuesTrennzeichen);
+						neu = neu + eachTeil + GlobalVariables.neuesTrennzeichen;
 					string neuneu = neu.Remove(neu.Length - 1).Trim();
 					geaenderteZeilen.Add(neuneu);
 				}
@@ -1654,16 +1654,16 @@ namespace LmuSetupWizard
 						// then check its either in erhoehen or verringern
 						foreach (string eachwort in zuSuchenWords)
 						{
-							if (Operators.CompareString(eachwort, "increase", false) == 0)
+							if (eachwort == "increase")
 								istProzentTrefferInControl1Erhoehen = true;
-							if (Operators.CompareString(eachwort, "decrease", false) == 0)
+							if (eachwort == "decrease")
 								istProzentTrefferInControl1Verringern = true;
 						}
 						foreach (string eachwort in verglichenGegenWords)
 						{
-							if (Operators.CompareString(eachwort, "increase", false) == 0)
+							if (eachwort == "increase")
 								istProzentTrefferInControl2Erhoehen = true;
-							if (Operators.CompareString(eachwort, "decrease", false) == 0)
+							if (eachwort == "decrease")
 								istProzentTrefferInControl2Verringern = true;
 						}
 						if ((istProzentTrefferInControl1Erhoehen == istProzentTrefferInControl2Erhoehen) & (istProzentTrefferInControl1Verringern == istProzentTrefferInControl2Verringern))
@@ -1673,13 +1673,13 @@ namespace LmuSetupWizard
 							{
 								foreach (string eachwort2 in verglichenGegenWords)
 								{
-									if (Operators.CompareString(eachwort, eachwort2, false) == 0)
+									if (eachwort == eachwort2)
 										counterWirkliche += 2;
 								}
 							}
 							// aktuell suchenwert
-							double prozentAbcOb = Conversions.ToDouble(checked(((double)(100 * counterWirkliche)) / Conversions.ToDouble(checked(zuSuchenWords.Count() + verglichenGegenWords.Count()))));
-							if ((Conversions.ToDouble(prozentAbcOb) >= 98))
+							double prozentAbcOb = (double)(100 * counterWirkliche) / (zuSuchenWords.Count() + verglichenGegenWords.Count());
+							if ((prozentAbcOb >= 98))
 							{
 								if ((umgekehrt == false))
 									GlobalVariables.treffer2ControlAll2[jederMatchisteEintrag].ForeColor = GlobalVariables.colorFontBlue;
@@ -2190,11 +2190,11 @@ namespace LmuSetupWizard
 				var eachEachLineOnEachRow = GlobalVariables.csvDataMatrix[index];
 				if (eachEachLineOnEachRow.Length > 6)
 				{
-					if (Operators.CompareString(eachEachLineOnEachRow[0], "width|heigth", false) != 0)
+					if (eachEachLineOnEachRow[0] != "width|heigth")
 					{
 						// den kopf für diese datei
 						// die buttons selbst
-						int counter = Conversions.ToInteger(checked((int)Math.Round(unchecked((double)eachEachLineOnEachRow.Length - 1))));
+						int counter = eachEachLineOnEachRow.Length - 1;
 						for (int index1 = 0; index1 <= counter; index1++)
 						{
 							if (index1 == 1 & eachEachLineOnEachRow[index1].Length > 0 & eachEachLineOnEachRow[0].Length > 0) // Spalte, Kopf
@@ -2387,13 +2387,13 @@ namespace LmuSetupWizard
 						// so nun darf ich nur speichern wenn der controlbezug der gleich ist wie die _carinout der spaltennummer
 
 						string parameterTextOfControl = getsetup(GlobalVariables.trefferAll[i][j1]);
-						if ((Operators.CompareString(parameterTextOfControl, GlobalVariables.carSetupPossibilities[index1], false) == 0))
+						if ((parameterTextOfControl == GlobalVariables.carSetupPossibilities[index1]))
 						{
 							werteFÜRzeilenKopf = Up_Plus_Down_Min_Falls_WertInListeIstDanns;
 							break;
 						}
 					}
-					werteVONzeile = werteVONzeile + "," + Conversions.ToString(werteFÜRzeilenKopf);
+					werteVONzeile = werteVONzeile + "," + werteFÜRzeilenKopf;
 				}
 				file.WriteLine(",,,," + GlobalVariables.treffer2ControlSub[i].Text + werteVONzeile);
 			}
@@ -2430,10 +2430,10 @@ namespace LmuSetupWizard
 			if ((GlobalVariables.languageVar.Count > 0))
 			{
 				var optionen = GlobalVariables.languageVar[0].ToLower().Split(GlobalVariables.neuesTrennzeichen);
-				int counter = Conversions.ToInteger(checked((int)Math.Round(unchecked((double)optionen.Length - 1))));
+				int counter = optionen.Length - 1;
 				for (int gefundenderIndex = 0; gefundenderIndex <= counter; gefundenderIndex++)
 				{
-					if ((Operators.CompareString(optionen[gefundenderIndex], sprache2, false) == 0))
+					if ((optionen[gefundenderIndex] == sprache2))
 					{
 						spaltenindex = gefundenderIndex;
 						break;
@@ -2468,11 +2468,11 @@ namespace LmuSetupWizard
 						var teileInEinheiten = jederWortInUebersetzung.Split(GlobalVariables.neuesTrennzeichen);
 						if ((teileInEinheiten.Length > spaltenindex))
 						{
-							if ((Operators.CompareString(teileInEinheiten[0], alteKomplettparameter, false) == 0))
+							if ((teileInEinheiten[0] == alteKomplettparameter))
 								alteKomplettparameter = teileInEinheiten[spaltenindex];
-							if ((Operators.CompareString(xxxxx, teileInEinheiten[0], false) == 0))
+							if ((xxxxx == teileInEinheiten[0]))
 								xxxxx = teileInEinheiten[spaltenindex];
-							if ((Operators.CompareString(yyyyy, teileInEinheiten[0], false) == 0))
+							if ((yyyyy == teileInEinheiten[0]))
 								yyyyy = teileInEinheiten[spaltenindex];
 						}
 					}
@@ -2512,7 +2512,7 @@ namespace LmuSetupWizard
 					{
 						var teileInEinheiten = jedeZeileInupdateLanguage.Split(GlobalVariables.neuesTrennzeichen);
 						if ((teileInEinheiten.Length > spaltenindex))
-							if ((Operators.CompareString(teileInEinheiten[0], buttonName, false) == 0))
+							if ((teileInEinheiten[0] == buttonName))
 								buttonText = teileInEinheiten[spaltenindex];
 					}
 					if ((buttonText.Length <= 0))
@@ -2525,9 +2525,9 @@ namespace LmuSetupWizard
 				var teileInEinheiten = jedeZeileInupdateLanguage.Split(GlobalVariables.neuesTrennzeichen);
 				if ((teileInEinheiten.Length > spaltenindex))
 				{
-					if ((Operators.CompareString(teileInEinheiten[0], GlobalVariables.decreaseMEssage, false) == 0))
+					if ((teileInEinheiten[0] == GlobalVariables.decreaseMEssage))
 						GlobalVariables.decreaseMEssageCopy = teileInEinheiten[spaltenindex];
-					if ((Operators.CompareString(teileInEinheiten[0], GlobalVariables.increaseMEssage, false) == 0))
+					if ((teileInEinheiten[0] == GlobalVariables.increaseMEssage))
 						GlobalVariables.increaseMEssageCopy = teileInEinheiten[spaltenindex];
 					if (teileInEinheiten[0] == GlobalVariables.restMEssage)
 						GlobalVariables.restMEssageCopy = teileInEinheiten[spaltenindex];
@@ -2546,10 +2546,10 @@ namespace LmuSetupWizard
 			if ((GlobalVariables.languageVar.Count > 0))
 			{
 				var optionen = GlobalVariables.languageVar[0].ToLower().Split(GlobalVariables.neuesTrennzeichen);
-				int counter = Conversions.ToInteger(checked((int)Math.Round(unchecked((double)optionen.Length - 1))));
+				int counter = optionen.Length - 1;
 				for (int gefundenderIndex = 0; gefundenderIndex <= counter; gefundenderIndex++)
 				{
-					if ((Operators.CompareString(optionen[gefundenderIndex], sprache2, false) == 0))
+					if ((optionen[gefundenderIndex] == sprache2))
 					{
 						spaltenindex = gefundenderIndex;
 						break;
@@ -2584,11 +2584,11 @@ namespace LmuSetupWizard
 						var teileInEinheiten = jederWortInUebersetzung.Split(GlobalVariables.neuesTrennzeichen);
 						if ((teileInEinheiten.Length > spaltenindex))
 						{
-							if ((Operators.CompareString(teileInEinheiten[0], alteKomplettparameter, false) == 0))
+							if ((teileInEinheiten[0] == alteKomplettparameter))
 								alteKomplettparameter = teileInEinheiten[spaltenindex];
-							if ((Operators.CompareString(xxxxx, teileInEinheiten[0], false) == 0))
+							if ((xxxxx == teileInEinheiten[0]))
 								xxxxx = teileInEinheiten[spaltenindex];
-							if ((Operators.CompareString(yyyyy, teileInEinheiten[0], false) == 0))
+							if ((yyyyy == teileInEinheiten[0]))
 								yyyyy = teileInEinheiten[spaltenindex];
 						}
 					}
@@ -2628,7 +2628,7 @@ namespace LmuSetupWizard
 					{
 						var teileInEinheiten = jedeZeileInupdateLanguage.Split(GlobalVariables.neuesTrennzeichen);
 						if ((teileInEinheiten.Length > spaltenindex))
-							if ((Operators.CompareString(teileInEinheiten[0], buttonName, false) == 0))
+							if ((teileInEinheiten[0] == buttonName))
 								buttonText = teileInEinheiten[spaltenindex];
 					}
 					if ((buttonText.Length <= 0))
@@ -2641,9 +2641,9 @@ namespace LmuSetupWizard
 				var teileInEinheiten = jedeZeileInupdateLanguage.Split(GlobalVariables.neuesTrennzeichen);
 				if ((teileInEinheiten.Length > spaltenindex))
 				{
-					if ((Operators.CompareString(teileInEinheiten[0], GlobalVariables.decreaseMEssage, false) == 0))
+					if ((teileInEinheiten[0] == GlobalVariables.decreaseMEssage))
 						GlobalVariables.decreaseMEssageCopy = teileInEinheiten[spaltenindex];
-					if ((Operators.CompareString(teileInEinheiten[0], GlobalVariables.increaseMEssage, false) == 0))
+					if ((teileInEinheiten[0] == GlobalVariables.increaseMEssage))
 						GlobalVariables.increaseMEssageCopy = teileInEinheiten[spaltenindex];
 					if (teileInEinheiten[0] == GlobalVariables.restMEssage)
 						GlobalVariables.restMEssageCopy = teileInEinheiten[spaltenindex];
