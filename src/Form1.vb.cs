@@ -1373,8 +1373,8 @@ namespace LmuSetupWizard
 									counterWirkliche += 2;
 							}
 						}
-						double prozentAbcOb = (double)(100 * counterWirkliche) / (wordsOFInParameter.Count() + wordsOFjederEintrag.Count());
-						if (prozentAbcOb > 98)
+						double prozentGleicheWoerter = (double)(100 * counterWirkliche) / (wordsOFInParameter.Count() + wordsOFjederEintrag.Count());
+						if (prozentGleicheWoerter > 98)
 							match = true;
 					}
 					if (!match)
@@ -1438,8 +1438,8 @@ namespace LmuSetupWizard
 										counterWirkliche += 2;
 								}
 							}
-							double prozentAbcOb = (double)(100 * counterWirkliche) / (wordsOFInParameter.Count() + wordsOFjederEintrag.Count());
-							if (prozentAbcOb > 98)
+							double prozentGleicheWoerter = (double)(100 * counterWirkliche) / (wordsOFInParameter.Count() + wordsOFjederEintrag.Count());
+							if (prozentGleicheWoerter > 98)
 								istTrefferWirklich = false;
 						}
 					}
@@ -1678,8 +1678,8 @@ namespace LmuSetupWizard
 								}
 							}
 							// aktuell suchenwert
-							double prozentAbcOb = (double)(100 * counterWirkliche) / (zuSuchenWords.Count() + verglichenGegenWords.Count());
-							if ((prozentAbcOb >= 98))
+							double prozentGleicheWoerter = (double)(100 * counterWirkliche) / (zuSuchenWords.Count() + verglichenGegenWords.Count());
+							if ((prozentGleicheWoerter >= 98))
 							{
 								if ((umgekehrt == false))
 									GlobalVariables.treffer2ControlAll2[jederMatchisteEintrag].ForeColor = GlobalVariables.colorFontBlue;
@@ -2418,8 +2418,8 @@ namespace LmuSetupWizard
 		{
 			char anfuehrungszeichen = '"';
 			string hoch = original.Trim(anfuehrungszeichen);
-			string entferneDidNichtundTheoretisch = hoch.Replace(GlobalVariables.erhoehen, "");
-			hoch = entferneDidNichtundTheoretisch.Replace(GlobalVariables.verringern, "").Trim();
+			string ohneErhoehen = hoch.Replace(GlobalVariables.erhoehen, "");
+			hoch = ohneErhoehen.Replace(GlobalVariables.verringern, "").Trim();
 			return hoch;
 		}
 
@@ -2441,8 +2441,8 @@ namespace LmuSetupWizard
 				}
 			}
 			buttonsErstellen(false);
-			string xxxxx = GlobalVariables.erhoehen;
-			string yyyyy = GlobalVariables.verringern;
+			string erhoehenNuebersetzung = GlobalVariables.erhoehen;
+			string verringernNuebersetzung = GlobalVariables.verringern;
 			var loopTo = checked((GlobalVariables.trefferAll.Count - 1));
 			for (var erstesArray = 0; erstesArray <= loopTo; erstesArray++)
 			{
@@ -2454,15 +2454,15 @@ namespace LmuSetupWizard
 					int istin1ErhoehenDa = GlobalVariables.trefferAll[erstesArray][zweitesArray].IndexOf(GlobalVariables.erhoehen);
 					int istin1VeringernDa = GlobalVariables.trefferAll[erstesArray][zweitesArray].IndexOf(GlobalVariables.verringern);
 					if ((istin1ErhoehenDa < 0))
-						istin1ErhoehenDa = GlobalVariables.trefferAll[erstesArray][zweitesArray].IndexOf(xxxxx);
+						istin1ErhoehenDa = GlobalVariables.trefferAll[erstesArray][zweitesArray].IndexOf(erhoehenNuebersetzung);
 					if ((istin1VeringernDa < 0))
-						istin1VeringernDa = GlobalVariables.trefferAll[erstesArray][zweitesArray].IndexOf(yyyyy);
-					string entfernekeraushanden = alteKomplettparameter.Replace(GlobalVariables.erhoehen, "");
-					alteKomplettparameter = entfernekeraushanden.Replace(GlobalVariables.verringern, "").Trim();
-					if ((xxxxx.Length > 0))
-						entfernekeraushanden = alteKomplettparameter.Replace(xxxxx, "").Trim();
-					if ((yyyyy.Length > 0))
-						alteKomplettparameter = entfernekeraushanden.Replace(yyyyy, "").Trim();
+						istin1VeringernDa = GlobalVariables.trefferAll[erstesArray][zweitesArray].IndexOf(verringernNuebersetzung);
+					string ohneErhoehen = alteKomplettparameter.Replace(GlobalVariables.erhoehen, "");
+					alteKomplettparameter = ohneErhoehen.Replace(GlobalVariables.verringern, "").Trim();
+					if ((erhoehenNuebersetzung.Length > 0))
+						ohneErhoehen = alteKomplettparameter.Replace(erhoehenNuebersetzung, "").Trim();
+					if ((verringernNuebersetzung.Length > 0))
+						alteKomplettparameter = ohneErhoehen.Replace(verringernNuebersetzung, "").Trim();
 					foreach (string jederWortInUebersetzung in GlobalVariables.languageVar)
 					{
 						var teileInEinheiten = jederWortInUebersetzung.Split(GlobalVariables.neuesTrennzeichen);
@@ -2470,19 +2470,19 @@ namespace LmuSetupWizard
 						{
 							if ((teileInEinheiten[0] == alteKomplettparameter))
 								alteKomplettparameter = teileInEinheiten[spaltenindex];
-							if ((xxxxx == teileInEinheiten[0]))
-								xxxxx = teileInEinheiten[spaltenindex];
-							if ((yyyyy == teileInEinheiten[0]))
-								yyyyy = teileInEinheiten[spaltenindex];
+							if ((erhoehenNuebersetzung == teileInEinheiten[0]))
+								erhoehenNuebersetzung = teileInEinheiten[spaltenindex];
+							if ((verringernNuebersetzung == teileInEinheiten[0]))
+								verringernNuebersetzung = teileInEinheiten[spaltenindex];
 						}
 					}
 					if (istin1ErhoehenDa >= 0)
 					{
 						if ((alteKomplettparameter.Length <= 0))
 							alteKomplettparameter = alteKomplettparameter2;
-						if ((xxxxx.Length <= 0))
-							xxxxx = GlobalVariables.erhoehen;
-						GlobalVariables.trefferAll[erstesArray][zweitesArray] = xxxxx + " " + alteKomplettparameter;
+						if ((erhoehenNuebersetzung.Length <= 0))
+							erhoehenNuebersetzung = GlobalVariables.erhoehen;
+						GlobalVariables.trefferAll[erstesArray][zweitesArray] = erhoehenNuebersetzung + " " + alteKomplettparameter;
 					}
 					if ((istin1ErhoehenDa < 0 & istin1VeringernDa < 0))
 					{
@@ -2494,14 +2494,14 @@ namespace LmuSetupWizard
 					{
 						if ((alteKomplettparameter.Length <= 0))
 							alteKomplettparameter = alteKomplettparameter2;
-						if ((yyyyy.Length <= 0))
-							yyyyy = GlobalVariables.verringern;
-						GlobalVariables.trefferAll[erstesArray][zweitesArray] = yyyyy + " " + alteKomplettparameter;
+						if ((verringernNuebersetzung.Length <= 0))
+							verringernNuebersetzung = GlobalVariables.verringern;
+						GlobalVariables.trefferAll[erstesArray][zweitesArray] = verringernNuebersetzung + " " + alteKomplettparameter;
 					}
 				}
 			}
-			GlobalVariables.erhoehenNuebersetzung = xxxxx;
-			GlobalVariables.verringernNuebersetzung = yyyyy;
+			GlobalVariables.erhoehenNuebersetzung = erhoehenNuebersetzung;
+			GlobalVariables.verringernNuebersetzung = verringernNuebersetzung;
 			foreach (Control eachcontrol in this.Controls)
 			{
 				if ((eachcontrol.GetType() == typeof(Button)))
@@ -2557,8 +2557,8 @@ namespace LmuSetupWizard
 				}
 			}
 			buttonsErstellen(false);
-			string xxxxx = GlobalVariables.erhoehen;
-			string yyyyy = GlobalVariables.verringern;
+			string erhoehenNuebersetzung = GlobalVariables.erhoehen;
+			string verringernNuebersetzung = GlobalVariables.verringern;
 			var loopTo = checked((GlobalVariables.trefferAll2.Count - 1));
 			for (var erstesArray = 0; erstesArray <= loopTo; erstesArray++)
 			{
@@ -2570,15 +2570,15 @@ namespace LmuSetupWizard
 					int istin1ErhoehenDa = GlobalVariables.trefferAll2[erstesArray][zweitesArray].IndexOf(GlobalVariables.erhoehen);
 					int istin1VeringernDa = GlobalVariables.trefferAll2[erstesArray][zweitesArray].IndexOf(GlobalVariables.verringern);
 					if ((istin1ErhoehenDa < 0))
-						istin1ErhoehenDa = GlobalVariables.trefferAll2[erstesArray][zweitesArray].IndexOf(xxxxx);
+						istin1ErhoehenDa = GlobalVariables.trefferAll2[erstesArray][zweitesArray].IndexOf(erhoehenNuebersetzung);
 					if ((istin1VeringernDa < 0))
-						istin1VeringernDa = GlobalVariables.trefferAll2[erstesArray][zweitesArray].IndexOf(yyyyy);
-					string entfernekeraushanden = alteKomplettparameter.Replace(GlobalVariables.erhoehen, "");
-					alteKomplettparameter = entfernekeraushanden.Replace(GlobalVariables.verringern, "").Trim();
-					if ((xxxxx.Length > 0))
-						entfernekeraushanden = alteKomplettparameter.Replace(xxxxx, "").Trim();
-					if ((yyyyy.Length > 0))
-						alteKomplettparameter = entfernekeraushanden.Replace(yyyyy, "").Trim();
+						istin1VeringernDa = GlobalVariables.trefferAll2[erstesArray][zweitesArray].IndexOf(verringernNuebersetzung);
+					string ohneErhoehen = alteKomplettparameter.Replace(GlobalVariables.erhoehen, "");
+					alteKomplettparameter = ohneErhoehen.Replace(GlobalVariables.verringern, "").Trim();
+					if ((erhoehenNuebersetzung.Length > 0))
+						ohneErhoehen = alteKomplettparameter.Replace(erhoehenNuebersetzung, "").Trim();
+					if ((verringernNuebersetzung.Length > 0))
+						alteKomplettparameter = ohneErhoehen.Replace(verringernNuebersetzung, "").Trim();
 					foreach (string jederWortInUebersetzung in GlobalVariables.languageVar)
 					{
 						var teileInEinheiten = jederWortInUebersetzung.Split(GlobalVariables.neuesTrennzeichen);
@@ -2586,19 +2586,19 @@ namespace LmuSetupWizard
 						{
 							if ((teileInEinheiten[0] == alteKomplettparameter))
 								alteKomplettparameter = teileInEinheiten[spaltenindex];
-							if ((xxxxx == teileInEinheiten[0]))
-								xxxxx = teileInEinheiten[spaltenindex];
-							if ((yyyyy == teileInEinheiten[0]))
-								yyyyy = teileInEinheiten[spaltenindex];
+							if ((erhoehenNuebersetzung == teileInEinheiten[0]))
+								erhoehenNuebersetzung = teileInEinheiten[spaltenindex];
+							if ((verringernNuebersetzung == teileInEinheiten[0]))
+								verringernNuebersetzung = teileInEinheiten[spaltenindex];
 						}
 					}
 					if ((istin1ErhoehenDa >= 0))
 					{
 						if ((alteKomplettparameter.Length <= 0))
 							alteKomplettparameter = alteKomplettparameter2;
-						if ((xxxxx.Length <= 0))
-							xxxxx = GlobalVariables.erhoehen;
-						GlobalVariables.trefferAll2[erstesArray][zweitesArray] = xxxxx + " " + alteKomplettparameter;
+						if ((erhoehenNuebersetzung.Length <= 0))
+							erhoehenNuebersetzung = GlobalVariables.erhoehen;
+						GlobalVariables.trefferAll2[erstesArray][zweitesArray] = erhoehenNuebersetzung + " " + alteKomplettparameter;
 					}
 					if ((istin1ErhoehenDa < 0 & istin1VeringernDa < 0))
 					{
@@ -2610,14 +2610,14 @@ namespace LmuSetupWizard
 					{
 						if ((alteKomplettparameter.Length <= 0))
 							alteKomplettparameter = alteKomplettparameter2;
-						if ((yyyyy.Length <= 0))
-							yyyyy = GlobalVariables.verringern;
-						GlobalVariables.trefferAll2[erstesArray][zweitesArray] = yyyyy + " " + alteKomplettparameter;
+						if ((verringernNuebersetzung.Length <= 0))
+							verringernNuebersetzung = GlobalVariables.verringern;
+						GlobalVariables.trefferAll2[erstesArray][zweitesArray] = verringernNuebersetzung + " " + alteKomplettparameter;
 					}
 				}
 			}
-			GlobalVariables.erhoehenNuebersetzung = xxxxx;
-			GlobalVariables.verringernNuebersetzung = yyyyy;
+			GlobalVariables.erhoehenNuebersetzung = erhoehenNuebersetzung;
+			GlobalVariables.verringernNuebersetzung = verringernNuebersetzung;
 			foreach (Control eachcontrol in this.Controls)
 			{
 				if ((eachcontrol.GetType() == typeof(Button)))
