@@ -1420,13 +1420,11 @@ namespace LmuSetupWizard
 							int haselbstVerringern = eachofparameter.IndexOf(GlobalVariables.verringernNuebersetzung);
 							if (haselbstErhoehen >= 0 & haselbstVerringern < 0 & k == 1)
 							{
-								string addition = eachofparameter.Replace(GlobalVariables.erhoehenNuebersetzung, GlobalVariables.verringernNuebersetzung);
-								eachofparameter = addition;
+								eachofparameter = eachofparameter.Replace(GlobalVariables.erhoehenNuebersetzung, GlobalVariables.verringernNuebersetzung);
 							}
 							if (haselbstVerringern >= 0 & haselbstErhoehen < 0 & k == 1)
 							{
-								string neu = eachofparameter.Replace(GlobalVariables.verringernNuebersetzung, GlobalVariables.erhoehenNuebersetzung);
-								eachofparameter = neu;
+								eachofparameter = eachofparameter.Replace(GlobalVariables.verringernNuebersetzung, GlobalVariables.erhoehenNuebersetzung);
 							}
 							string[] wordsOFInParameter = eachofparameter.ToLower().Split();
 							int counterWirkliche = 0;
@@ -1580,14 +1578,12 @@ namespace LmuSetupWizard
 					var teile = eachLine.Split(GlobalVariables.neuesTrennzeichen);
 					if ((teile.Length > spalte))
 					{
-						string original2 = teile[spalte].Replace(original, ersetzendurch);
-						teile[spalte] = original2;
+						teile[spalte] = teile[spalte].Replace(original, ersetzendurch);
 					}
 					string neu = "";
 					foreach (string eachTeil in teile)
 						neu = neu + eachTeil + GlobalVariables.neuesTrennzeichen;
-					string neuneu = neu.Remove(neu.Length - 1).Trim();
-					geaenderteZeilen.Add(neuneu);
+					geaenderteZeilen.Add(neu.Remove(neu.Length - 1).Trim());
 				}
 				var file = new System.IO.StreamWriter(new FileStream(filepath, FileMode.Create), Encoding.UTF8);
 				file.NewLine = "\r\n";
@@ -1629,13 +1625,11 @@ namespace LmuSetupWizard
 			int haselbstVerringern = zuSuchen.IndexOf(GlobalVariables.verringernNuebersetzung);
 			if (haselbstErhoehen >= 0 & haselbstVerringern < 0 & umgekehrt)
 			{
-				string addition1 = zuSuchen.Replace(GlobalVariables.erhoehenNuebersetzung, GlobalVariables.verringernNuebersetzung);
-				zuSuchen = addition1;
+				zuSuchen = zuSuchen.Replace(GlobalVariables.erhoehenNuebersetzung, GlobalVariables.verringernNuebersetzung);
 			}
 			if (haselbstVerringern >= 0 & haselbstErhoehen < 0 & umgekehrt)
 			{
-				string neu = zuSuchen.Replace(GlobalVariables.verringernNuebersetzung, GlobalVariables.erhoehenNuebersetzung);
-				zuSuchen = neu;
+				zuSuchen = zuSuchen.Replace(GlobalVariables.verringernNuebersetzung, GlobalVariables.erhoehenNuebersetzung);
 			}
 			var loopTo = checked((GlobalVariables.trefferAll2.Count - 1));
 			for (var jederMatchisteEintrag = 0; jederMatchisteEintrag <= loopTo; jederMatchisteEintrag++)
@@ -1759,7 +1753,6 @@ namespace LmuSetupWizard
 
 		private Color colorChangeOFFontButts(Color originalColor)
 		{
-			Color newColor;
 			int r = originalColor.R;
 			int g = originalColor.G;
 			int b = originalColor.B;
@@ -1776,8 +1769,7 @@ namespace LmuSetupWizard
 				g = 244;
 				b = 244;
 			}
-			newColor = Color.FromArgb(r, g, b);
-			return newColor;
+			return Color.FromArgb(r, g, b);
 		}
 
 		private void changeBackcolor()
@@ -2152,8 +2144,7 @@ namespace LmuSetupWizard
 				GlobalVariables.csvDataMatrix.Clear();
 				foreach (string eachLine in lines)
 				{
-					string[] parameter1 = eachLine.Split(neuesTrennzeichen);
-					GlobalVariables.csvDataMatrix.Add(parameter1);
+					GlobalVariables.csvDataMatrix.Add(eachLine.Split(neuesTrennzeichen));
 				}
 				buttonsErstellen(true);
 			}
@@ -2340,8 +2331,7 @@ namespace LmuSetupWizard
 			button.Text = text;
 			button.SetBounds(xPos, yPos, width, height);
 			button.BackColor = this.BackColor;
-			System.Drawing.Font font = CreateFont(GlobalVariables.fontName, 7, true, false, false);
-			button.Font = font;
+			button.Font = CreateFont(GlobalVariables.fontName, 7, true, false, false);
 			if ((erstellen))
 				base.Controls.Add(button);
 			return button;
@@ -2354,8 +2344,7 @@ namespace LmuSetupWizard
 			var firstLineGLEICH = ",,,,,,";
 			foreach (string eachfirstlinegleich in GlobalVariables.carSetupPossibilities)
 				firstLineGLEICH = firstLineGLEICH + "," + eachfirstlinegleich;
-			string filenameS5 = "csvData.csv";
-			var file = LmuSetupWizard.My.MyProject.Computer.FileSystem.OpenTextFileWriter(filenameS5, false);
+			var file = LmuSetupWizard.My.MyProject.Computer.FileSystem.OpenTextFileWriter("csvData.csv", false);
 			file.WriteLine("width|heigth,200|50,,column,english,deutsch");
 			file.WriteLine(firstLineGLEICH);
 			file.WriteLine(firstLineGLEICH);
@@ -2418,9 +2407,7 @@ namespace LmuSetupWizard
 		{
 			char anfuehrungszeichen = '"';
 			string hoch = original.Trim(anfuehrungszeichen);
-			string ohneErhoehen = hoch.Replace(GlobalVariables.erhoehen, "");
-			hoch = ohneErhoehen.Replace(GlobalVariables.verringern, "").Trim();
-			return hoch;
+			return hoch.Replace(GlobalVariables.erhoehen, "").Replace(GlobalVariables.verringern, "").Trim();
 		}
 
 		public void changeLanguage(string sprache)
@@ -2725,8 +2712,7 @@ namespace LmuSetupWizard
 			{
 				style |= FontStyle.Strikeout;
 			}
-			Font customFont = new Font(fontName, fontSize, style);
-			return customFont;
+			return new Font(fontName, fontSize, style);
 		}
 
 		private void SmallToolStripMenuItem_Click(object sender, EventArgs e)
